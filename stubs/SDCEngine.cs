@@ -1,0 +1,55 @@
+// Stand-in for the maker's unpublished SDCEngine library: only the members Pirate Desire uses.
+namespace SDCEngine {
+	public class SDEngine {
+
+		public static string origProgramName;
+
+		public static void initSDModels(SDModel[] models) {
+		}
+	}
+
+	public class SDSettings {
+
+		public static string uiProgramName;
+		public int uiStartups;
+	}
+
+	public class SDModel {
+	}
+
+	public class SDModel_Bakery : SDModel {
+	}
+
+	public class SDModel_MultiMaterial : SDModel {
+	}
+
+	public class SDModel_BusinessProcessManager : SDModel {
+	}
+
+	public class SDModel_SmallBusiness_3 : SDModel {
+	}
+
+	public class SDModel_SmallBusiness_5 : SDModel {
+	}
+
+	public class SDModel_SmallBusiness_10 : SDModel {
+	}
+
+	public class SDModel_PVSystem_intro : SDModel {
+	}
+
+	public class SDModel_PVSystem : SDModel {
+	}
+
+	public class SDModel_PVSystem_de : SDModel {
+	}
+
+	public class SDModel_AppDeveloper : SDModel {
+	}
+
+	public class SDModel_IoTDeveloper : SDModel {
+	}
+
+	public class SDModel_WorldwideGrowthOfForest : SDModel {
+	}
+}

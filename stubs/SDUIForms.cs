@@ -1,0 +1,15 @@
+// Stand-in for the maker's unpublished SDUIForms library: only the members Pirate Desire uses.
+namespace SDUIForms {
+	using System.Windows.Forms;
+	using SDCEngine;
+
+	public class PDMainForm : Form {
+
+		public string uiWebsite;
+		public string uiAppWebsite;
+		public SDSettings uiSettings = new SDSettings();
+
+		public virtual void initSDEngineModels() {
+		}
+	}
+}
