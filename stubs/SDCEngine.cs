@@ -1,5 +1,8 @@
 // Stand-in for the maker's unpublished SDCEngine library: only the members Pirate Desire uses.
 namespace SDCEngine {
+	using System.IO;
+	using System.Windows.Forms;
+
 	public class SDEngine {
 
 		public static string origProgramName;
@@ -12,6 +15,18 @@ namespace SDCEngine {
 
 		public static string uiProgramName;
 		public int uiStartups;
+
+		// Loading the user's settings counts this start.
+		public static SDSettings load() {
+			string path = Path.Combine(Application.LocalUserAppDataPath, "startups");
+			SDSettings settings = new SDSettings();
+			if (File.Exists(path)) {
+				settings.uiStartups = int.Parse(File.ReadAllText(path));
+			}
+			settings.uiStartups++;
+			File.WriteAllText(path, settings.uiStartups.ToString());
+			return settings;
+		}
 	}
 
 	public class SDModel {

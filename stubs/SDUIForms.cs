@@ -7,7 +7,7 @@ namespace SDUIForms {
 
 		public string uiWebsite;
 		public string uiAppWebsite;
-		public SDSettings uiSettings = new SDSettings();
+		public SDSettings uiSettings = SDSettings.load();
 
 		public virtual void initSDEngineModels() {
 		}
