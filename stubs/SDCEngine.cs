@@ -6,8 +6,10 @@ namespace SDCEngine {
 	public class SDEngine {
 
 		public static string origProgramName;
+		public static SDModel[] sdModels;
 
 		public static void initSDModels(SDModel[] models) {
+			sdModels = models;
 		}
 	}
 

@@ -9,6 +9,10 @@ namespace SDUIForms {
 		public string uiAppWebsite;
 		public SDSettings uiSettings = SDSettings.load();
 
+		public PDMainForm() {
+			initSDEngineModels();
+		}
+
 		public virtual void initSDEngineModels() {
 		}
 	}

@@ -3,6 +3,7 @@ namespace PirateDesire.Tests {
 	using System.IO;
 	using System.Reflection;
 	using System.Windows.Forms;
+	using SDCEngine;
 	using Xunit;
 
 	public class PirateDesireMainFormTests {
@@ -33,6 +34,14 @@ namespace PirateDesire.Tests {
 			Assert.Equal(1, start(shown).uiSettings.uiStartups);
 			start(shown);
 			Assert.Equal(new[] { "Hello, World!", "Transparency. Privacy protection. and Participation. our values." }, shown);
+		}
+
+		[Fact]
+		public void registersTheTwelveModels() {
+			start(new List<string>());
+			Assert.Equal(12, SDEngine.sdModels.Length);
+			Assert.IsType<SDModel_Bakery>(SDEngine.sdModels[0]);
+			Assert.IsType<SDModel_WorldwideGrowthOfForest>(SDEngine.sdModels[11]);
 		}
 	}
 }
