@@ -8,23 +8,36 @@ namespace PirateDesire.Tests {
 
 	public class PirateDesireMainFormTests {
 
-		// Creates the main form as a start does, closing each message box it shows and keeping its text.
-		static PirateDesireMainForm start(List<string> shown) {
+		// Closes each message box and shown window, as a user would, keeping the text or caption of each.
+		static Timer closing(List<string> shown) {
 			Timer timer = new Timer { Interval = 50 };
 			timer.Tick += (sender, e) => {
 				foreach (Form form in Application.OpenForms) {
 					FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-					if (text != null) {
-						shown.Add((string)text.GetValue(form));
+					if (text != null || form.Visible) {
+						shown.Add(text != null ? (string)text.GetValue(form) : form.Text);
 						form.Close();
 						return;
 					}
 				}
 			};
 			timer.Start();
-			PirateDesireMainForm mainForm = new PirateDesireMainForm();
-			timer.Dispose();
-			return mainForm;
+			return timer;
+		}
+
+		static PirateDesireMainForm start(List<string> shown) {
+			using (closing(shown)) {
+				return new PirateDesireMainForm();
+			}
+		}
+
+		[Fact]
+		public void startRunsTheMainWindowUntilItIsClosed() {
+			List<string> shown = new List<string>();
+			using (closing(shown)) {
+				typeof(PirateDesireMainForm).Assembly.EntryPoint.Invoke(null, null);
+			}
+			Assert.Equal("PirateDesireMainForm", shown[1]);
 		}
 
 		[Fact]
@@ -42,6 +55,15 @@ namespace PirateDesire.Tests {
 			Assert.Equal(12, SDEngine.sdModels.Length);
 			Assert.IsType<SDModel_Bakery>(SDEngine.sdModels[0]);
 			Assert.IsType<SDModel_WorldwideGrowthOfForest>(SDEngine.sdModels[11]);
+		}
+
+		[Fact]
+		public void setsTheProgramIdentity() {
+			PirateDesireMainForm mainForm = start(new List<string>());
+			Assert.Equal("Pirate Desire", SDEngine.origProgramName);
+			Assert.Equal("Pirate Desire", SDSettings.uiProgramName);
+			Assert.Equal("https://apps.example/perfect-desire", mainForm.uiWebsite);
+			Assert.Equal("https://www.microsoft.com/store/apps/APP_ID_PLACEHOLDER", mainForm.uiAppWebsite);
 		}
 	}
 }
