@@ -1,7 +1,6 @@
 namespace PirateDesire {
 	using System;
 	using System.Windows.Forms;
-	using System.Drawing;
 	using SDCEngine;
 	using SDUIForms;
 
